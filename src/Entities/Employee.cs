@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using NpgsqlTypes;
 using Zennovik.Core.Domain;
-using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Models;
 
 namespace EmployeeManagementNew.Domain.Entities

@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Zennovik.Core.Domain;
-using Zennovik.Core.Domain.Enums;
 using JsonSerializer = System.Text.Json.JsonSerializer;
 
 namespace EmployeeManagementNew.Domain.Entities

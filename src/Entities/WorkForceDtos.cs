@@ -767,6 +767,11 @@ namespace EmployeeManagementNew.Domain.Entities
         public override int ConsentKey => 10767;
     }
 
+    public class EmployeeShortDto : MainSubcategoryBaseShortDto
+    {
+        public override int ConsentKey => 30101;
+    }
+
     /// <summary>
     /// Shares 30101 with EmployeeDto, so consent checks keyed on it cannot tell the two apart.
     /// </summary>
