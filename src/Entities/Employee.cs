@@ -34,7 +34,7 @@ namespace EmployeeManagementNew.Domain.Entities
         /// Starts as an empty list so callers can add to it without a null check.
         /// </summary>
         public IList<WorkForce> WorkForce { get; set; } = new List<WorkForce> { };
-        [ForeignKey("EmploymentTerm")] public Guid EmployeeTermId { get; set; }
+        [ForeignKey("EmployeeTerm")] public Guid EmployeeTermId { get; set; }
         public string EmployerTitle { get; set; }
         public int? EmployerTitleKey { get; set; }
         /// <summary>

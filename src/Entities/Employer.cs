@@ -23,7 +23,7 @@ namespace EmployeeManagementNew.Domain.Entities
         /// <summary>
         /// Nullable, so an employer can exist before any employment term is attached.
         /// </summary>
-        [ForeignKey("EmploymentTerm")] public Guid? EmploymentTermId { get; set; }
+        [ForeignKey("EmployerTerm")] public Guid? EmploymentTermId { get; set; }
         public bool IsEmployerVerified { get; set; }
 
         public string ImagePath { get; set; }

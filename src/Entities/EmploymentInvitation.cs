@@ -28,7 +28,7 @@ namespace EmployeeManagementNew.Domain.Entities
         public Designation Designation { get; set; }
         [ForeignKey("Designation")] public Guid DesignationId { get; set; }
         public EmploymentTerm EmploymentTerm { get; set; }
-        [ForeignKey("EmployeeTerm")] public Guid EmploymentTermId { get; set; }
+        [ForeignKey("EmploymentTerm")] public Guid EmploymentTermId { get; set; }
         public string Description { get; set; }
         public int? DescriptionLingoKey { get; set; }
         public Contact Contact { get; set; }
