@@ -1,6 +1,10 @@
+using EmployeeManagementNew.Domain.Contracts;
 using EmployeeManagementNew.Domain.Entities;
 using EmployeeManagementNew.Domain.Example;
+using EmployeeManagementNew.Domain.Models;
+using MassTransit;
 using Microsoft.EntityFrameworkCore;
+using NpgsqlTypes;
 using Zennovik.Core.Domain;
 using Employee = EmployeeManagementNew.Domain.Entities.Employee;
 
@@ -52,9 +56,10 @@ using (var db = new EmployeeContext())
     db.SaveChanges();
 }
 
+Employee stored;
 using (var db = new EmployeeContext())
 {
-    var stored = db.Employees
+    stored = db.Employees
         .Include(e => e.EmployeeTerm)
         .Include(e => e.Employer).ThenInclude(e => e.EmployerTerm)
         .Single(e => e.Id == employee.Id);
@@ -70,4 +75,63 @@ using (var db = new EmployeeContext())
     var storedWorkForce = db.WorkForces.Single(w => w.Id == workForce.Id);
     Console.WriteLine($"WorkForce {storedWorkForce.Id}: key {storedWorkForce.ConsentKey}, employee {storedWorkForce.EmployeeId}");
     Console.WriteLine($"Test {db.Tests.Single(t => t.Id == test.Id).Id}");
+}
+
+// Carry the contracts over an in-memory bus: each consumer prints what arrives.
+var pending = 3;
+var allArrived = new TaskCompletionSource();
+void Arrived(string line)
+{
+    Console.WriteLine(line);
+    if (Interlocked.Decrement(ref pending) == 0) allArrived.SetResult();
+}
+
+var bus = Bus.Factory.CreateUsingInMemory(cfg =>
+{
+    cfg.ReceiveEndpoint("employee-submit", e => e.Handler<IEmployeeSubmit>(context =>
+    {
+        var m = context.Message;
+        Arrived($"Consumed IEmployeeSubmit {m.Id}: key {m.ConsentKey}, EmployeeNo {m.EmployeeNo}, Location {m.Location}, " +
+            $"employer {m.EmployerId}, term {m.EmployeeTermId}, Version {m.Version}, SyncId {m.SyncId}");
+        return Task.CompletedTask;
+    }));
+    cfg.ReceiveEndpoint("job-application-submit", e => e.Handler<IJobApplicationSubmit>(context =>
+    {
+        var m = context.Message;
+        Arrived($"Consumed IJobApplicationSubmit: employer {m.EmployerId}, vacancy {m.JobVacancyId}, {m.Description}, contract {m.ContractName}");
+        return Task.CompletedTask;
+    }));
+    cfg.ReceiveEndpoint("test-consumer", e => e.Handler<ITestConsumerContract>(async context =>
+    {
+        // The message carries only the record's id; the record itself comes from the database.
+        using var db = new EmployeeContext();
+        var record = await db.Tests.SingleAsync(t => t.Id == Guid.Parse(context.Message.Id));
+        Arrived($"Consumed ITestConsumerContract {context.Message.Id}: pulled Test {record.Id} from the database");
+    }));
+});
+
+await bus.StartAsync();
+try
+{
+    await bus.Publish<IEmployeeSubmit>(new EmployeeModel
+    {
+        Id = stored.Id, ConsentKey = stored.ConsentKey, UserId = user.Id, ProfessionId = stored.ProfessionId,
+        EmployerId = stored.EmployerId, LabourForceId = stored.LabourForceId, DepartmentId = stored.DepartmentId,
+        DesignationId = stored.DesignationId, EmployeeTermId = stored.EmployeeTermId,
+        EmployeeNo = stored.EmployeeTerm.EmployeeNo ?? 0, Location = new NpgsqlPoint(52.37, 4.89),
+        StartDateTime = stored.StartDateTime, ExtendedData = stored.ExtendedData, Version = stored.Version, SyncId = stored.SyncId,
+    });
+    await bus.Publish<IJobApplicationSubmit>(new EmploymentApplicationModel
+    {
+        UserId = application.UserId, ProfessionId = application.ProfessionId,
+        EmployerId = application.EmployerId, LabourForceId = application.LabourForceId, DesignationId = application.DesignationId,
+        Description = application.Description, JobVacancyId = application.JobVacancyId,
+        EventName = "JobApplicationSubmitted", ActivityName = "job-application-submit", ContractName = nameof(IJobApplicationSubmit),
+    });
+    await bus.Publish<ITestConsumerContract>(new { Id = test.Id.ToString() });
+    await allArrived.Task.WaitAsync(TimeSpan.FromSeconds(30));
+}
+finally
+{
+    await bus.StopAsync();
 }
