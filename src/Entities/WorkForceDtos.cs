@@ -511,11 +511,7 @@ namespace EmployeeManagementNew.Domain.Entities
 
         public Guid DesignationId { get; set; }
 
-        /// <summary>
-        /// The navigation name is misspelled, so mapping by convention will not pair it with
-        /// EmploymentTermId; explicit mapping is needed.
-        /// </summary>
-        public EmploymentTermShortDto? EmployemetTerm { get; set; }
+        public EmploymentTermShortDto? EmploymentTerm { get; set; }
 
         public Guid EmploymentTermId { get; set; }
 
